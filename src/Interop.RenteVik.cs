@@ -52,7 +52,7 @@ namespace RenteVik
     /// Dispatch-only form of the same events. Its DispIds 1 and 2 must stay aligned with
     /// ICryptMngrEvents so that either sink receives the same callbacks.
     /// </summary>
-    [ComImport, Guid("E2E2CFD8-EF26-4B11-835D-E74821A93D95"), TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("E2E2CFD8-EF26-4B11-835D-E74821A93D95"), TypeLibType(0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ICryptMngrEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
