@@ -23,12 +23,12 @@ namespace RenteVik
     [ComVisible(false)]
     public delegate void ICryptMngrEvents_DecryptEventHandler([In] ref int msg, [In] ref int data);
 
+    /// <summary>
+    /// Message codes mirror values defined by the native component. Changing a number breaks
+    /// request routing; order within the enum carries no meaning.
+    /// </summary>
     public enum MSGID
     {
-        /// <summary>
-        /// Message codes mirror values defined by the native component. Changing a number breaks
-        /// request routing; order within the enum carries no meaning.
-        /// </summary>
         WM_CM_CHECKCRC = 0x13a2,
         WM_CM_DECRYPT = 0x13a1,
         WM_CM_ENCRYPT = 0x13a0,
